@@ -76,6 +76,12 @@ namespace SYVARIO.DAL.Tests
 
             Assert.Equal(new[] { "id: Campo requerido", "descrip: Campo requerido" },
                 Validate(new caExpedientUpdateModel_RECON_DAL()));
+            // descrip is an nvarchar(70) column
+            Assert.Empty(Validate(new caExpedientInsertModel_RECON_DAL { descrip = new string('a', 70) }));
+            Assert.Equal(new[] { "descrip: La longitud debe ser de 4 caracteres" },
+                Validate(new caExpedientInsertModel_RECON_DAL { descrip = new string('a', 71) }));
+            Assert.Equal(new[] { "descrip: La longitud debe ser de 4 caracteres" },
+                Validate(new caExpedientUpdateModel_RECON_DAL { id = 1, descrip = new string('a', 71) }));
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace RECON_DAL.Models
         /// Descripcion BBDD: nvarchar(70)
         /// </summary>
         [Required(ErrorMessage = "Campo requerido")]
-        [StringLength(100, MinimumLength = 4, ErrorMessage = "La longitud debe ser de 4 caracteres")]
+        [StringLength(70, MinimumLength = 4, ErrorMessage = "La longitud debe ser de 4 caracteres")]
         public string descrip { get; set; }
     }
 
@@ -32,7 +32,7 @@ namespace RECON_DAL.Models
         /// Descripcion BBDD: nvarchar(70)
         /// </summary>
         [Required(ErrorMessage = "Campo requerido")]
-        [StringLength(100, MinimumLength = 4, ErrorMessage = "La longitud debe ser de 4 caracteres")]
+        [StringLength(70, MinimumLength = 4, ErrorMessage = "La longitud debe ser de 4 caracteres")]
         public string descrip { get; set; }
     }
     /// <summary>
