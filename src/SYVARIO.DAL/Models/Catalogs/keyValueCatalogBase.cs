@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 namespace RECON_DAL.Models
 {
     /// <summary>
-    /// Catalogo BÃ¡sico: Registro
+    /// Catalogo Básico: Registro
     /// </summary>
 
     public class keyValueCatalogBaseInsertResponseModel_RECON_DAL
@@ -18,7 +18,7 @@ namespace RECON_DAL.Models
     }
 
     /// <summary>
-    ///Catalogo BÃ¡sico: ActualizaciÃ³n
+    ///Catalogo Básico: Actualización
     /// </summary>
 
     public class keyValueCatalogBaseUpdateResponseModel_RECON_DAL
@@ -38,7 +38,7 @@ namespace RECON_DAL.Models
     }
 
     /// <summary>
-    /// Catalogo BÃ¡sico: Salida de Datos
+    /// Catalogo Básico: Salida de Datos
     /// </summary>
     public class keyValueCatalogBaseDataResponseModel_RECON_DAL
     {
